@@ -1,0 +1,8 @@
+namespace Nettention.Proud
+{
+	// Send priority of a message.
+	public enum MessagePriority
+	{
+		Last,
+	}
+}
